@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace WykresiarkaPC
+{
+    public partial class AboutForm : Form
+    {
+        public AboutForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
