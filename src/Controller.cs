@@ -347,7 +347,7 @@ namespace WykresiarkaPC
                 if (type == 0)
                     scale = i / val;
                 else
-                    scale = i / ((axis == "x" ? ActivePlot.AxisX.DivCount : ActivePlot.AxisY.DivCount) - 1);
+                    scale = i / (result.DivCount - 1);
                 if (dig.ToList().IndexOf(_base(scale)) > -1)
                 {
                     result.Scale = scale;

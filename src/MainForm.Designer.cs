@@ -446,7 +446,7 @@ namespace WykresiarkaPC
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(38, 13);
             this.label2.TabIndex = 20;
-            this.label2.Text = "X axis:";
+            this.label2.Text = "Y axis:";
             // 
             // comboYType
             // 

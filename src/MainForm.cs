@@ -113,7 +113,7 @@ namespace WykresiarkaPC
                     textCurve = textCurve.Replace(new string('\t', i), "\t");
 
                 // Rozdzielenie tekstu na linijki.
-                string[] lines = Regex.Split(textCurve, "\r\n");
+                string[] lines = Regex.Split(textCurve, "\r?\n");
 
                 // Inicjalizacja struktury, do której wpisane będe krzywe.
                 List<PointList> list = new List<PointList>();

@@ -30,6 +30,7 @@ namespace WykresiarkaPC
                     // The last curve's 'c' becomes the 'd' that starts the settings.
                     result = result.Remove(result.Length - 1); result += 'd';
                 }
+                else result += 'd';
 
                 Axis ax = plot.AxisX, ay = plot.AxisY;
                 // ToString uses the current culture, matching float.Parse in stringToData on the
@@ -70,9 +71,9 @@ namespace WykresiarkaPC
         /// </summary>
         public static void stringToData(string s)
         {
-            // Replaced before parsing, so after a parse exception Plots holds only the plots read
-            // so far.
-            Plots = new List<Plot>();//reset plots
+            // Read into a new list that replaces Plots only once the whole text has parsed, so a
+            // parse exception leaves the project as it was.
+            List<Plot> plots = new List<Plot>();
 
             string[] parts1 = s.Split('f');
 
@@ -84,7 +85,7 @@ namespace WykresiarkaPC
                 Plot plot = new Plot();
                 string[] parts3 = plotstr.Split('d');//first: curve points, rest: settings
 
-                string[] cpart = parts3[0].Split('c');
+                string[] cpart = parts3[0].Split(new char[] { 'c' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string curvepointstr in cpart)
                 {
                     PointList list = new PointList();
@@ -126,11 +127,13 @@ namespace WykresiarkaPC
                 plot.YAxisDist = (int)float.Parse(parts3[17]);
                 plot.YDivDist = (int)float.Parse(parts3[18]);
 
-                Plots.Add(plot);
+                plots.Add(plot);
 
             }
-            ActiveCurveIndex = int.Parse(parts1[1]);
+            int activeCurve = int.Parse(parts1[1]);
             ActivePlotIndex = int.Parse(parts1[2]);
+            ActiveCurveIndex = activeCurve;
+            Plots = plots;
         }
 
     }
