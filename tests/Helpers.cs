@@ -125,7 +125,7 @@ public static class Dialogs
     {
         return f =>
         {
-            f.Controls.OfType<ComboBox>().First().Text = path;
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
             f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
         };
     }

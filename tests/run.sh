@@ -15,4 +15,4 @@ mono stubs/PlotterStub/bin/Debug/net48/PlotterStub.exe "$work/plotter" > "$work/
 stub_pid=$!
 runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe')
 PLOTTER_PORT="$work/pc" PLOTTER_LOG="$work/plotter.log" LANG=pl_PL.UTF-8 LD_PRELOAD="$work/libptyioctl.so" \
-  xvfb-run -a mono "$runner" tests/bin/Debug/net48/WykresiarkaPC.Tests.dll -parallel none "$@"
+  timeout 300 xvfb-run -a mono "$runner" tests/bin/Debug/net48/WykresiarkaPC.Tests.dll -parallel none "$@"
