@@ -19,6 +19,8 @@ namespace WykresiarkaPC
         {
             execute(textCommand.Text);
             textCommand.Text = "";
+            // Back to the command line for the next command (a click on Send takes the focus).
+            textCommand.Focus();
         }
 
         private void buttonHPGL_Click(object sender, EventArgs e)
