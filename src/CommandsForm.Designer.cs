@@ -8,7 +8,7 @@ namespace WykresiarkaPC
         private System.ComponentModel.IContainer components = null;
         private TextBox textCommand;
         private Button buttonSend;
-        public ListBox listLog;
+        private ListBox listLog;
         private Button buttonHPGL;
         private OpenFileDialog openFileDialog1;
 
