@@ -12,8 +12,7 @@ public class ChartAreaTests
         {
             app.Press("buttonNewPlot");
             app.Choose("comboPlots", 0);
-            Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = "1\t1\t3\r\n3\t3\t1"; Dialogs.Press(f, "Apply"); });
-            app.Press("buttonNewCurve");
+            app.NewCurve("1\t1\t3\r\n3\t3\t1");
             var chart = new Bitmap(app.Form.pictureBox1.Width, app.Form.pictureBox1.Height);
             app.Form.pictureBox1.DrawToBitmap(chart, new Rectangle(System.Drawing.Point.Empty, chart.Size));
 

@@ -7,24 +7,13 @@ using Xunit;
 
 public class ChartTests
 {
-    static void NewCurve(App app, string text)
-    {
-        Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = text; Dialogs.Press(f, "Apply"); });
-        app.Press("buttonNewCurve");
-    }
-
-    static float[] Points(PointList curve)
-    {
-        return curve.SelectMany(p => new[] { p.X, p.Y }).ToArray();
-    }
-
     [Fact]
     public void NewMakesOneEmptyChart()
     {
         using (var app = new App())
         {
             app.Press("buttonNewPlot");
-            NewCurve(app, "1\t2\r\n2\t3");
+            app.NewCurve("1\t2\r\n2\t3");
             app.Press("toolNew");
             Assert.Empty(UserData.Plots.Single().CurvesList);
             Assert.Equal(new[] { "Wykres 1" }, app.Form.comboPlots.Items.Cast<string>());
@@ -57,14 +46,14 @@ public class ChartTests
     {
         using (var app = new App())
         {
-            NewCurve(app, "1\t2\t3\r\n2.5\t4\t6\r\n");
-            Assert.Equal(new[] { 1, 2, 2.5f, 4 }, Points(Controller.ActivePlot.CurvesList[0]));
-            Assert.Equal(new[] { 1, 3, 2.5f, 6 }, Points(Controller.ActivePlot.CurvesList[1]));
+            app.NewCurve("1\t2\t3\r\n2.5\t4\t6\r\n");
+            Assert.Equal(new[] { 1, 2, 2.5f, 4 }, App.Points(Controller.ActivePlot.CurvesList[0]));
+            Assert.Equal(new[] { 1, 3, 2.5f, 6 }, App.Points(Controller.ActivePlot.CurvesList[1]));
             Assert.Equal(new[] { "Krzywa 1", "Krzywa 2" }, app.Form.comboCurves.Items.Cast<string>());
 
             Dialogs.Answer(f => Dialogs.Press(f, "Cancel"));
             app.Press("buttonNewCurve");
-            NewCurve(app, "");
+            app.NewCurve("");
             Assert.Equal(2, Controller.ActivePlot.CurvesList.Count);
         }
     }
@@ -74,7 +63,7 @@ public class ChartTests
     {
         using (var app = new App())
         {
-            NewCurve(app, "1\t2\t3\r\n2,5\t4\t6");
+            app.NewCurve("1\t2\t3\r\n2,5\t4\t6");
             string shown = null;
             Dialogs.Answer(f =>
             {
@@ -85,12 +74,12 @@ public class ChartTests
             app.Choose("comboCurves", 0);
             app.Press("buttonEditCurve");
             Assert.Equal("1\t2\r\n2,5\t4\r\n", shown);
-            Assert.Equal(new float[] { 0, 1, 5, 5 }, Points(Controller.ActivePlot.CurvesList[0]));
-            Assert.Equal(new float[] { 0, 10, 50, 50 }, Points(Controller.DrawingList[0].MultiLines[0]));
+            Assert.Equal(new float[] { 0, 1, 5, 5 }, App.Points(Controller.ActivePlot.CurvesList[0]));
+            Assert.Equal(new float[] { 0, 10, 50, 50 }, App.Points(Controller.DrawingList[0].MultiLines[0]));
 
             app.Choose("comboCurves", 0);
             app.Press("buttonDeleteCurve");
-            Assert.Equal(new float[] { 1, 3, 2.5f, 6 }, Points(Controller.ActivePlot.CurvesList.Single()));
+            Assert.Equal(new float[] { 1, 3, 2.5f, 6 }, App.Points(Controller.ActivePlot.CurvesList.Single()));
             Assert.Equal(0, UserData.ActiveCurveIndex);
         }
     }
@@ -104,7 +93,7 @@ public class ChartTests
             File.WriteAllText(file, "1\t1\n2\t4\n3\t9\n");
             Dialogs.Answer(f => { Dialogs.Press(f, "Load from file"); Dialogs.Press(f, "Apply"); }, Dialogs.ChooseFile(file));
             app.Press("buttonNewCurve");
-            Assert.Equal(new float[] { 1, 1, 2, 4, 3, 9 }, Points(Controller.ActiveCurve));
+            Assert.Equal(new float[] { 1, 1, 2, 4, 3, 9 }, App.Points(Controller.ActiveCurve));
         }
     }
 }
@@ -116,8 +105,7 @@ public class AutoscaleTests
     {
         using (var app = new App())
         {
-            Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = "3,2\t3\r\n10\t10\r\n47\t47"; Dialogs.Press(f, "Apply"); });
-            app.Press("buttonNewCurve");
+            app.NewCurve("3,2\t3\r\n10\t10\r\n47\t47");
             app.Press("buttonAutoScaleX");
             Axis x = Controller.ActivePlot.AxisX;
             // 0..50 at 0.5 cm a unit: 25 cm of the grid's 27.
@@ -156,8 +144,7 @@ public class ProjectTests
         using (var app = new App())
         {
             app.Press("buttonNewPlot");
-            Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = "1,5\t2\r\n3\t4"; Dialogs.Press(f, "Apply"); });
-            app.Press("buttonNewCurve");
+            app.NewCurve("1,5\t2\r\n3\t4");
             Plot plot = Controller.ActivePlot;
             plot.AxisX = new Axis { DivMin = 1, DivMax = 7, DivValue = 2, Scale = 0.25f, Type = 0, Mod = 1 };
             plot.AxisY = new Axis { DivMin = 0.1f, DivMax = 1000, DivValue = 1, Scale = 3, Type = 1, Mod = 0 };
@@ -171,7 +158,7 @@ public class ProjectTests
             Dialogs.Answer(Dialogs.ChooseFile(file));
             app.Press("toolOpen");
             Assert.Empty(UserData.Plots[0].CurvesList);
-            Assert.Equal(new[] { 1.5f, 2, 3, 4 }, UserData.Plots[1].CurvesList.Single().SelectMany(p => new[] { p.X, p.Y }));
+            Assert.Equal(new[] { 1.5f, 2, 3, 4 }, App.Points(UserData.Plots[1].CurvesList.Single()));
             Assert.Equal(new object[] { 0.25f, 1, 0.1f, 1, 10, 6 }, new object[] { UserData.Plots[1].AxisX.Scale, UserData.Plots[1].AxisX.Mod,
                 UserData.Plots[1].AxisY.DivMin, UserData.Plots[1].AxisY.Type, UserData.Plots[1].Xstart, UserData.Plots[1].YDivDist });
             Assert.Equal(saved, UserData.dataToString());
@@ -193,8 +180,7 @@ public class ProjectTests
             app.Press("toolOpen");
             Assert.Equal("Wystąpił nieznany błąd.", message);
             Assert.Equal(before, UserData.dataToString());
-            Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = "1\t1\r\n2\t2"; Dialogs.Press(f, "Apply"); });
-            app.Press("buttonNewCurve");
+            app.NewCurve("1\t1\r\n2\t2");
             Assert.Single(Controller.ActivePlot.CurvesList);
         }
     }

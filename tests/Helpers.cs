@@ -51,6 +51,19 @@ public sealed class App : IDisposable
         else ((Button)item).PerformClick();
     }
 
+    /// <summary>New curve, with the given text applied in the curve dialog.</summary>
+    public void NewCurve(string text)
+    {
+        Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = text; Dialogs.Press(f, "Apply"); });
+        Press("buttonNewCurve");
+    }
+
+    /// <summary>A curve's points as X1, Y1, X2, Y2, ...</summary>
+    public static float[] Points(PointList curve)
+    {
+        return curve.SelectMany(p => new[] { p.X, p.Y }).ToArray();
+    }
+
     /// <summary>Chooses an item of a list as the user does (the handler of SelectionChangeCommitted).</summary>
     public void Choose(string combo, int index)
     {
