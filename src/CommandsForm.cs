@@ -33,8 +33,8 @@ namespace WykresiarkaPC
                     // Line breaks and spaces between HPGL commands are left out: Parser splits on ';' alone.
                     commands = Parser.HPGL(Regex.Replace(File.ReadAllText(openFileDialog1.FileName), @"\s", ""));
                 }
-                catch (IOException) { MessageBox.Show("Nie można otworzyć pliku.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-                catch (Exception) { MessageBox.Show("Wystąpił nieznany błąd.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                catch (IOException) { Controller.mainform.ShowError("Nie można otworzyć pliku.", this.Text); return; }
+                catch (Exception) { Controller.mainform.ShowError("Wystąpił nieznany błąd.", this.Text); return; }
                 foreach (string command in commands)
                     execute(command);
             }

@@ -20,7 +20,7 @@ namespace WykresiarkaPC
             if (int.TryParse(textBox.Text, out value))
                 this.DialogResult = DialogResult.OK;
             else
-                MessageBox.Show("Podana wartość nie jest liczbą całkowitą.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Controller.mainform.ShowError("Podana wartość nie jest liczbą całkowitą.", this.Text);
         }
     }
 }

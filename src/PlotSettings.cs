@@ -63,7 +63,7 @@ namespace WykresiarkaPC
             }
             catch (FormatException)
             {
-                MessageBox.Show("Niepoprawna wartość.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Controller.mainform.ShowError("Niepoprawna wartość.", this.Text);
                 return;
             }
             Controller.ActivePlot = plot;

@@ -29,7 +29,7 @@ namespace WykresiarkaPC
                 !int.TryParse(textGridX.Text, out gridX) || !int.TryParse(textGridY.Text, out gridY) ||
                 !int.TryParse(textPortbaud.Text, out portbaud) || !float.TryParse(textScale.Text, out scale))
             {
-                MessageBox.Show("Niepoprawna wartość.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Controller.mainform.ShowError("Niepoprawna wartość.", this.Text);
                 return;
             }
             Settings.startX = startX;

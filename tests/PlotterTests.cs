@@ -90,19 +90,22 @@ public class PlotterTests
     [Fact]
     public void CopiesMustBeAnInteger()
     {
-        var input = new IntInputBox("Number of copies", "Number of copies to draw:", "1");
-        string message = null;
-        bool stayedOpen = false;
-        Dialogs.Answer(box =>
+        using (new App())
         {
-            input.textBox.Text = "dwa";
-            Dialogs.Press(box, "OK");
-            stayedOpen = box.Visible && box.DialogResult == DialogResult.None;
-            Dialogs.Press(box, "Cancel");
-        }, box => { message = Dialogs.Message(box); box.Close(); });
-        Assert.Equal(DialogResult.Cancel, input.ShowDialog());
-        Assert.True(stayedOpen);
-        Assert.Equal("Podana wartość nie jest liczbą całkowitą.", message);
+            var input = new IntInputBox("Number of copies", "Number of copies to draw:", "1");
+            string message = null;
+            bool stayedOpen = false;
+            Dialogs.Answer(box =>
+            {
+                input.textBox.Text = "dwa";
+                Dialogs.Press(box, "OK");
+                stayedOpen = box.Visible && box.DialogResult == DialogResult.None;
+                Dialogs.Press(box, "Cancel");
+            }, box => { message = Dialogs.Message(box); box.Close(); });
+            Assert.Equal(DialogResult.Cancel, input.ShowDialog());
+            Assert.True(stayedOpen);
+            Assert.Equal("Podana wartość nie jest liczbą całkowitą.", message);
+        }
     }
 
     [Fact]
