@@ -85,9 +85,8 @@ namespace WykresiarkaPC {
           foreach (byte t in rawdata[rd].data)
             cmset += ' ' + t.ToString();
 
-          // Each packed point is 4 bytes, so this skips exactly the PD commands already folded
-          // into the block.
-          index += rawdata[rd].data.Count / 4; 
+          // Skips exactly the PD commands already folded into the block.
+          while (index < splitByCommands.Length && IsDrawnPD(splitByCommands[index])) index++;
 
           commands.Add(cmset); 
         } 
@@ -96,14 +95,15 @@ namespace WykresiarkaPC {
             if (isRaised == false) { commands.Add("setZ 1"); isRaised = true; }
 
             // HPGL coordinates are already in plotter steps, so the unscaled "_setXY" is used.
-            if (args.Length == 2) commands.Add("_setXY " + args[0] + ' ' + args[1]); 
+            // A command may list several X,Y pairs; the head moves through each in turn.
+            for (int a = 0; a + 1 < args.Length; a += 2) commands.Add("_setXY " + args[a] + ' ' + args[a + 1]); 
 
             index++; 
           }
           else if (cmd == "PD") { 
             if (isRaised) { commands.Add("setZ 0"); isRaised = false; }
 
-            if (args.Length == 2) commands.Add("_setXY " + args[0] + ' ' + args[1]);
+            for (int a = 0; a + 1 < args.Length; a += 2) commands.Add("_setXY " + args[a] + ' ' + args[a + 1]);
 
             index++; 
           } 
@@ -149,28 +149,37 @@ namespace WykresiarkaPC {
     }
 
     /// <summary>
-    /// Finds runs of two or more consecutive PD commands and packs each point as 4 bytes: x high, x
-    /// low, y high, y low. For example, PD1000,20 gives 3, 232, 0, 20.
+    /// A PD command that lists at least one X,Y pair. A PD without coordinates only lowers the pen.
+    /// </summary>
+    private static bool IsDrawnPD(string command) {
+      return GetCmd(command) == "PD" && GetArgs(command).Length > 1;
+    }
+
+    /// <summary>
+    /// Finds runs of two or more consecutive PD commands with coordinates and packs each of their
+    /// points as 4 bytes: x high, x low, y high, y low. For example, PD1000,20 gives 3, 232, 0, 20.
     /// </summary>
     private static RawDataInfo[] FindRawData(string[] commands) {
       List<RawDataInfo> raw = new List<RawDataInfo>();
       int currentSeqIndex = -1; 
       int counting = 0;
       for (int i = 0; i < commands.Length; i++) {
-        if (GetCmd(commands[i]) == "PD") { 
-          bool nextIsPD = i + 1 < commands.Length && GetCmd(commands[i + 1]) == "PD";
-          bool prevIsPD = i > 0 && GetCmd(commands[i - 1]) == "PD";
+        if (IsDrawnPD(commands[i])) { 
+          bool nextIsPD = i + 1 < commands.Length && IsDrawnPD(commands[i + 1]);
+          bool prevIsPD = i > 0 && IsDrawnPD(commands[i - 1]);
           // A new block opens only on the first PD of a run, and only if another PD follows. A
           // lone PD is left out and handled one by one.
           if (nextIsPD && counting == 0) { raw.Add(new RawDataInfo(i, new List<byte>())); currentSeqIndex++; } 
           if (nextIsPD || prevIsPD) {
             string[] args = GetArgs(commands[i]); 
-            int x = int.Parse(args[0]); 
-            int y = int.Parse(args[1]);
-            raw[currentSeqIndex].data.Add((byte)(x >> 8)); 
-            raw[currentSeqIndex].data.Add((byte)(x)); 
-            raw[currentSeqIndex].data.Add((byte)(y >> 8)); 
-            raw[currentSeqIndex].data.Add((byte)(y)); 
+            for (int a = 0; a + 1 < args.Length; a += 2) {
+              int x = int.Parse(args[a]); 
+              int y = int.Parse(args[a + 1]);
+              raw[currentSeqIndex].data.Add((byte)(x >> 8)); 
+              raw[currentSeqIndex].data.Add((byte)(x)); 
+              raw[currentSeqIndex].data.Add((byte)(y >> 8)); 
+              raw[currentSeqIndex].data.Add((byte)(y)); 
+            }
             counting++;
           }
         }

@@ -100,5 +100,9 @@ public class HpglTests
         Assert.Equal(new[] { "selectPen", "returnXY", "setPowerMode 1", "_setXY 100 100", "setZ 0", "setRawXY 3 232 0 20 0 200 0 200",
             "setZ 1", "setZ 0", "_setXY 5 5", "selectPen", "setZ 0", "_setXY 1 1", "setZ 1", "setPowerMode 0" },
             Parser.HPGL("IN;SP1;PU100,100;PD1000,20;PD200,200;PU;PD5,5;SP2;PD1,1;"));
+        // PD without coordinates only lowers the pen; each X,Y pair of a command is drawn.
+        Assert.Equal(new[] { "selectPen", "returnXY", "setPowerMode 1", "_setXY 0 0", "setZ 0", "setRawXY 0 1 0 1 0 2 0 2 0 3 0 3",
+            "setZ 1", "setZ 0", "_setXY 4 4", "_setXY 5 5", "setZ 1", "setPowerMode 0" },
+            Parser.HPGL("PU0,0;PD;PD1,1;PD2,2,3,3;PU;PD4,4,5,5;"));
     }
 }
