@@ -211,6 +211,7 @@ namespace WykresiarkaPC
                 {
                     int w = 2;
                     if (i == UserData.ActivePlotIndex && j == UserData.ActiveCurveIndex) w = 3;
+                    pen.Dispose();
                     try
                     {
                         pen = new Pen(Color.FromName(colorList[j]), w);
@@ -223,11 +224,14 @@ namespace WykresiarkaPC
                     PointF[] point = new PointF[p.Count];
                     for (int k = 0; k < p.Count; k++)
                         point[k] = new PointF(STARTX + p[k].X * PX / 10, STARTY - p[k].Y * PX / 10);
-                    e.Graphics.DrawLines(pen, point);
+                    // A line needs two points; a curve of one point shows only its marker.
+                    if (point.Length > 1) e.Graphics.DrawLines(pen, point);
                     Pen p_draw = new Pen(Color.FromName("Black"), 1);
                     foreach (PointF point_draw in point)
                         e.Graphics.DrawRectangle(p_draw, point_draw.X - 2, point_draw.Y - 2, 4, 4);
+                    p_draw.Dispose();
                 }
+                pen.Dispose();
                 foreach(Text t in l.Values)
                 {
                     using (Font font = new Font("Calibri", 8))

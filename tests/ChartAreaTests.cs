@@ -25,6 +25,11 @@ public class ChartAreaTests
             System.Func<Color, int> area = c => Enumerable.Range(0, chart.Width * chart.Height)
                 .Count(i => chart.GetPixel(i % chart.Width, i / chart.Width).ToArgb() == c.ToArgb());
             Assert.InRange(area(Color.Firebrick), 20, area(Color.ForestGreen) - 20);
+
+            // A curve of one point is drawn as its marker alone.
+            app.NewCurve("4\t4");
+            app.Form.pictureBox1.DrawToBitmap(chart, new Rectangle(System.Drawing.Point.Empty, chart.Size));
+            Assert.True(chart.GetPixel(106, 327).GetBrightness() < 0.3f);
         }
     }
 }
