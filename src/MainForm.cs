@@ -118,31 +118,44 @@ namespace WykresiarkaPC
                 // Inicjalizacja struktury, do której wpisane będe krzywe.
                 List<PointList> list = new List<PointList>();
                 // The first line sets the curve count: one X column plus n Y columns, so "1\t2\t3"
-                // gives n = 2. Every later line must have at most that many columns, or indexing
-                // into the list fails.
+                // gives n = 2. Columns past that count on later lines are left out.
                 int n = lines[0].Split('\t').Length - 1;
                 for (int i = 0; i < n; i++) list.Add(new PointList());
 
                 // Wypełnianie struktury.
-                foreach (String line in lines)
+                try
                 {
-                    // Blank lines, including the one after a trailing line break, are skipped
-                    // rather than parsed as points.
-                    if (line != "")
+                    foreach (String line in lines)
                     {
-                        string[] items = line.Split('\t');
-                        for (int i = 1; i < items.Length; i++)
+                        // Blank lines, including the one after a trailing line break, are skipped
+                        // rather than parsed as points.
+                        if (line != "")
                         {
-                            // Column 0 is the shared X value and column i is the Y value of curve
-                            // i - 1.
-                            Point point = new Point(items[0], items[i]);
-                            list[i - 1].Add(point);
+                            string[] items = line.Split('\t');
+                            for (int i = 1; i < items.Length && i <= n; i++)
+                            {
+                                // Column 0 is the shared X value and column i is the Y value of
+                                // curve i - 1.
+                                Point point = new Point(items[0], items[i]);
+                                list[i - 1].Add(point);
+                            }
                         }
                     }
                 }
+                catch (FormatException)
+                {
+                    ShowError("Nieprawidłowe dane krzywej.", "");
+                    n = 0;
+                }
 
-                // Zapisywanie krzywej aktywnej.
-                Controller.ActiveCurve = list[0];
+                // Zapisywanie krzywej aktywnej. Data with no Y column, or with a value that is no
+                // number, gives no curve: it is taken as Cancel.
+                if (n > 0) Controller.ActiveCurve = list[0];
+                else if (!check)
+                {
+                    Controller.ActivePlot.CurvesList.RemoveAt(UserData.ActiveCurveIndex);
+                    UserData.ActiveCurveIndex = temp;
+                }
 
                 // Dodawanie nowych krzywych.
                 if (n > 1)
@@ -353,9 +366,9 @@ namespace WykresiarkaPC
                     toolStripUpdate();
                     labelCommand.Text = "[Done!]";
                     // The port is closed and reopened after every print, using the current
-                    // settings.
+                    // settings, through Connect, which reports a port that can't be opened.
                     mopsiocode.Close();
-                    mopsiocode.Open(Settings.portname, Settings.portbaud);
+                    toolConnect_Click(sender, e);
                 }
             }
             else

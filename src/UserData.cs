@@ -21,9 +21,10 @@ namespace WykresiarkaPC
                     //print points
                     foreach (Point p in list)
                         result += p.X.ToString() + 'a' + p.Y.ToString() + 'b';
-                    // Swaps the trailing 'b' for 'c'. This expects each curve to hold at least one
-                    // point.
-                    result = result.Remove(result.Length - 1); result += 'c';
+                    // Swaps the trailing 'b' for 'c'. A curve with no points has no 'b' to swap and
+                    // writes 'c' alone, an empty entry that stringToData skips.
+                    if (list.Count > 0) result = result.Remove(result.Length - 1);
+                    result += 'c';
                 }
                 if (plot.CurvesList.Count > 0)
                 {

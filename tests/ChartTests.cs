@@ -54,7 +54,19 @@ public class ChartTests
             Dialogs.Answer(f => Dialogs.Press(f, "Cancel"));
             app.Press("buttonNewCurve");
             app.NewCurve("");
+            // Data with no Y column is taken as Cancel, and later lines' extra columns are left out.
+            app.NewCurve("1\r\n2");
             Assert.Equal(2, Controller.ActivePlot.CurvesList.Count);
+            app.NewCurve("1\t2\r\n2\t3\t4");
+            Assert.Equal(new float[] { 1, 2, 2, 3 }, App.Points(Controller.ActivePlot.CurvesList.Last()));
+
+            // A value that is no number, such as a column heading, is reported and adds no curve.
+            string message = null;
+            Dialogs.Answer(f => { ((EditCurveForm)f).textBox1.Text = "x\ty\r\n1\t2"; Dialogs.Press(f, "Apply"); },
+                box => { message = Dialogs.Message(box); box.Close(); });
+            app.Press("buttonNewCurve");
+            Assert.Equal("Nieprawidłowe dane krzywej.", message);
+            Assert.Equal(3, Controller.ActivePlot.CurvesList.Count);
         }
     }
 
@@ -150,9 +162,14 @@ public class ProjectTests
             plot.AxisY = new Axis { DivMin = 0.1f, DivMax = 1000, DivValue = 1, Scale = 3, Type = 1, Mod = 0 };
             plot.Ystart = 2; plot.XAxisDist = 3; plot.XDivDist = 4; plot.YAxisDist = 5; plot.YDivDist = 6;
             string saved = UserData.dataToString();
+            // The empty first chart: no curves, then the 'd' before its settings.
+            Assert.StartsWith("d0d4d", saved);
+            // A curve with no points is written as an empty entry, which Open leaves out.
+            plot.CurvesList.Insert(0, new PointList());
             string file = Path.Combine(app.Folder, "projekt.wyk");
             Dialogs.Answer(Dialogs.ChooseFile(file));
             app.Press("toolSave");
+            Assert.Equal(saved.Replace("e", "ec"), File.ReadAllText(file));
 
             app.Press("toolNew");
             Dialogs.Answer(Dialogs.ChooseFile(file));
