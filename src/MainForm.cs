@@ -98,6 +98,8 @@ namespace WykresiarkaPC
             }
 
             EditCurveForm form = new EditCurveForm(textCurve);
+            // The number of curves read from the dialog; none when it is cancelled.
+            int n = 0;
 
             if (form.ShowDialog() == DialogResult.OK)
             {
@@ -119,7 +121,7 @@ namespace WykresiarkaPC
                 List<PointList> list = new List<PointList>();
                 // The first line sets the curve count: one X column plus n Y columns, so "1\t2\t3"
                 // gives n = 2. Columns past that count on later lines are left out.
-                int n = lines[0].Split('\t').Length - 1;
+                n = lines[0].Split('\t').Length - 1;
                 for (int i = 0; i < n; i++) list.Add(new PointList());
 
                 // Wypełnianie struktury.
@@ -148,14 +150,8 @@ namespace WykresiarkaPC
                     n = 0;
                 }
 
-                // Zapisywanie krzywej aktywnej. Data with no Y column, or with a value that is no
-                // number, gives no curve: it is taken as Cancel.
+                // Zapisywanie krzywej aktywnej.
                 if (n > 0) Controller.ActiveCurve = list[0];
-                else if (!check)
-                {
-                    Controller.ActivePlot.CurvesList.RemoveAt(UserData.ActiveCurveIndex);
-                    UserData.ActiveCurveIndex = temp;
-                }
 
                 // Dodawanie nowych krzywych.
                 if (n > 1)
@@ -164,15 +160,13 @@ namespace WykresiarkaPC
                         Controller.ActivePlot.CurvesList.Add(list[i]);
                 }
             }
-            else
+            // On cancel, and when the data gives no curve (no Y column, or a value that is no
+            // number), the empty curve added for a new entry is removed and the previous
+            // selection restored; editing an existing curve leaves it untouched.
+            if (n == 0 && !check)
             {
-                // On cancel, the empty curve added for a new entry is removed and the previous
-                // selection restored; editing an existing curve leaves it untouched.
-                if (!check)
-                {
-                    Controller.ActivePlot.CurvesList.RemoveAt(UserData.ActiveCurveIndex);
-                    UserData.ActiveCurveIndex = temp;
-                }
+                Controller.ActivePlot.CurvesList.RemoveAt(UserData.ActiveCurveIndex);
+                UserData.ActiveCurveIndex = temp;
             }
             Controller.refreshAll();
         }
