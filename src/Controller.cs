@@ -55,17 +55,17 @@ namespace WykresiarkaPC
                 if (plot.AxisX.Mod != 1)
                 {
                     int y = start_y + 10 * plot.XAxisDist;
-                    float lenght;
+                    float length;
                     if (plot.AxisX.Type == 0)
-                        lenght = ((float)plot.XDivDist + (float)(plot.AxisX.DivMax - plot.AxisX.DivMin) * plot.AxisX.Scale) * 10;
+                        length = (plot.XDivDist + (plot.AxisX.DivMax - plot.AxisX.DivMin) * plot.AxisX.Scale) * 10;
                     else
-                        lenght = ((float)plot.XDivDist + (float) Math.Log10(plot.AxisX.DivMax / plot.AxisX.DivMin) * plot.AxisX.Scale) * 10;
+                        length = (plot.XDivDist + (float)Math.Log10(plot.AxisX.DivMax / plot.AxisX.DivMin) * plot.AxisX.Scale) * 10;
                     // The axis reaches past the other axis's crossing point and past the data
                     // span, plus 10 units for the arrowhead.
-                    float axis_lenght_x = Math.Max(10 * plot.YAxisDist, lenght) + 10;
-                    l.Lines.Add(new Line(start_x, y, start_x + axis_lenght_x, y));
-                    l.Lines.Add(new Line(start_x + axis_lenght_x - 2, y + 2, start_x + axis_lenght_x, y));
-                    l.Lines.Add(new Line(start_x + axis_lenght_x, y, start_x + axis_lenght_x - 2, y - 2));
+                    float axis_length_x = Math.Max(10 * plot.YAxisDist, length) + 10;
+                    l.Lines.Add(new Line(start_x, y, start_x + axis_length_x, y));
+                    l.Lines.Add(new Line(start_x + axis_length_x - 2, y + 2, start_x + axis_length_x, y));
+                    l.Lines.Add(new Line(start_x + axis_length_x, y, start_x + axis_length_x - 2, y - 2));
                     // On a log axis one division is one decade, so the tick step is forced to 1.
                     // This also overwrites the stored DivValue of the plot.
                     if (plot.AxisX.Type == 1) plot.AxisX.DivValue = 1;
@@ -98,15 +98,15 @@ namespace WykresiarkaPC
                 if (plot.AxisY.Mod != 1)
                 {
                     int x = start_x + 10 * plot.YAxisDist;
-                    float lenght;
+                    float length;
                     if (plot.AxisY.Type == 0)
-                        lenght = ((float)plot.YDivDist + (float)(plot.AxisY.DivMax - plot.AxisY.DivMin) * plot.AxisY.Scale) * 10;
+                        length = (plot.YDivDist + (plot.AxisY.DivMax - plot.AxisY.DivMin) * plot.AxisY.Scale) * 10;
                     else
-                        lenght = ((float)plot.YDivDist + (float)Math.Log10(plot.AxisY.DivMax / plot.AxisY.DivMin) * plot.AxisY.Scale) * 10;
-                    float axis_lenght_y = Math.Max(10 * plot.XAxisDist, lenght) + 10;
-                    l.Lines.Add(new Line(x, start_y, x, start_y + axis_lenght_y));
-                    l.Lines.Add(new Line(x - 2, start_y + axis_lenght_y - 2, x, start_y + axis_lenght_y));
-                    l.Lines.Add(new Line(x, start_y + axis_lenght_y, x + 2, start_y + axis_lenght_y - 2));
+                        length = (plot.YDivDist + (float)Math.Log10(plot.AxisY.DivMax / plot.AxisY.DivMin) * plot.AxisY.Scale) * 10;
+                    float axis_length_y = Math.Max(10 * plot.XAxisDist, length) + 10;
+                    l.Lines.Add(new Line(x, start_y, x, start_y + axis_length_y));
+                    l.Lines.Add(new Line(x - 2, start_y + axis_length_y - 2, x, start_y + axis_length_y));
+                    l.Lines.Add(new Line(x, start_y + axis_length_y, x + 2, start_y + axis_length_y - 2));
                     if (plot.AxisY.Type == 1) plot.AxisY.DivValue = 1;
                     for (int i = 0; i < plot.AxisY.DivCount; i++)
                     {
