@@ -321,27 +321,26 @@ namespace WykresiarkaPC
 
         public static void plotAutoSettings(string axis, int type)
         {
-            PointList p = ActiveCurve;
             // Starts min and max from the active curve's first point, then widens them over every
             // curve of the active plot. This fails when the active curve is empty.
             float min = axis == "x" ? ActiveCurve[0].X : ActiveCurve[0].Y;
             float max = min;
-            foreach (PointList p2 in ActivePlot.CurvesList)
+            foreach (PointList curve in ActivePlot.CurvesList)
             {
-                foreach (Point p3 in p2)
+                foreach (Point point in curve)
                 {
-                    float temp = axis == "x" ? p3.X : p3.Y;
-                    if (temp < min) min = temp;
-                    if (temp > max) max = temp;
+                    float value = axis == "x" ? point.X : point.Y;
+                    if (value < min) min = value;
+                    if (value > max) max = value;
                 }
             }
-            float[] temp2 = _roundrange(min, max, type);
+            float[] range = _roundrange(min, max, type);
             Axis result = new Axis();
-            result.DivMin = temp2[0];
-            result.DivMax = temp2[1];
+            result.DivMin = range[0];
+            result.DivMax = range[1];
             result.Type = type;
             float[] dig = { 1, 2, 4, 5, 8 };
-            float val = temp2[1] - temp2[0];
+            float span = range[1] - range[0];
             int div = axis == "x" ? Settings.gridX : Settings.gridY;
             // Tries the largest division count first and stops at the first scale whose leading
             // digit is 1, 2, 4, 5 or 8. If none matches, Scale keeps the default of a new Axis.
@@ -349,7 +348,7 @@ namespace WykresiarkaPC
             {
                 float scale;
                 if (type == 0)
-                    scale = i / val;
+                    scale = i / span;
                 else
                     scale = i / (result.DivCount - 1);
                 if (dig.ToList().IndexOf(_base(scale)) > -1)
