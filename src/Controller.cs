@@ -87,8 +87,8 @@ namespace WykresiarkaPC
                             {
                                 for (int j = 2; j <= 9; j++)
                                 {
-                                    float x_temp = (float)(x + 10 * plot.AxisX.Scale * plot.AxisX.DivValue * Math.Log10(j));
-                                    l.Lines.Add(new Line(x_temp, y - 1, x_temp, y + 1));
+                                    float minor_x = (float)(x + 10 * plot.AxisX.Scale * plot.AxisX.DivValue * Math.Log10(j));
+                                    l.Lines.Add(new Line(minor_x, y - 1, minor_x, y + 1));
                                 }
                             }
                         }
@@ -122,8 +122,8 @@ namespace WykresiarkaPC
                             {
                                 for (int j = 2; j <= 9; j++)
                                 {
-                                    float y_temp = (float)(y + 10 * plot.AxisY.Scale * plot.AxisY.DivValue * Math.Log10(j));
-                                    l.Lines.Add(new Line(x - 1, y_temp, x + 1, y_temp));
+                                    float minor_y = (float)(y + 10 * plot.AxisY.Scale * plot.AxisY.DivValue * Math.Log10(j));
+                                    l.Lines.Add(new Line(x - 1, minor_y, x + 1, minor_y));
                                 }
                             }
                         }
@@ -221,15 +221,15 @@ namespace WykresiarkaPC
                         pen = new Pen(Color.FromName(colorList[colorList.Length - 1]), w);
                     }
                     PointList p = l.MultiLines[j];
-                    PointF[] point = new PointF[p.Count];
+                    PointF[] points = new PointF[p.Count];
                     for (int k = 0; k < p.Count; k++)
-                        point[k] = new PointF(STARTX + p[k].X * PX / 10, STARTY - p[k].Y * PX / 10);
+                        points[k] = new PointF(STARTX + p[k].X * PX / 10, STARTY - p[k].Y * PX / 10);
                     // A line needs two points; a curve of one point shows only its marker.
-                    if (point.Length > 1) e.Graphics.DrawLines(pen, point);
-                    Pen p_draw = new Pen(Color.FromName("Black"), 1);
-                    foreach (PointF point_draw in point)
-                        e.Graphics.DrawRectangle(p_draw, point_draw.X - 2, point_draw.Y - 2, 4, 4);
-                    p_draw.Dispose();
+                    if (points.Length > 1) e.Graphics.DrawLines(pen, points);
+                    Pen markerPen = new Pen(Color.FromName("Black"), 1);
+                    foreach (PointF point in points)
+                        e.Graphics.DrawRectangle(markerPen, point.X - 2, point.Y - 2, 4, 4);
+                    markerPen.Dispose();
                 }
                 pen.Dispose();
                 foreach(Text t in l.Values)
@@ -247,10 +247,10 @@ namespace WykresiarkaPC
             for(int q = 0; q < copies; q++)
             {
                 // Progress maximum estimate: 5 plus 4 steps for each line and 4 for each curve.
-                int val = 5;
-                foreach (PlotLines temp in DrawingList)
-                    val += 4 * temp.Lines.Count + 4 * temp.MultiLines.Count;
-                mainform.progressBar.Maximum = val;
+                int progressMaximum = 5;
+                foreach (PlotLines l in DrawingList)
+                    progressMaximum += 4 * l.Lines.Count + 4 * l.MultiLines.Count;
+                mainform.progressBar.Maximum = progressMaximum;
                 mainform.progressBar.Value = 0;
                 mopsiocode.selectPen();
                 mopsiocode.returnXY();
@@ -293,17 +293,17 @@ namespace WykresiarkaPC
                         mopsiocode.setZ(0);
                         // The rest of the curve is sent in one batch. Each point is X then Y, each
                         // as a big-endian 16-bit value.
-                        List<byte> p_temp = new List<byte>();
+                        List<byte> rawPoints = new List<byte>();
                         for (int j = 1; j < p.Count; j++)
                         {
                             int x_int = (int)((Settings.startX + p[j].X) * Settings.scale);
                             int y_int = (int)((Settings.startY + p[j].Y) * Settings.scale);
-                            p_temp.Add((byte)(x_int >> 8));
-                            p_temp.Add((byte)(x_int));
-                            p_temp.Add((byte)(y_int >> 8));
-                            p_temp.Add((byte)(y_int));
+                            rawPoints.Add((byte)(x_int >> 8));
+                            rawPoints.Add((byte)(x_int));
+                            rawPoints.Add((byte)(y_int >> 8));
+                            rawPoints.Add((byte)(y_int));
                         }
-                        mopsiocode.setRawXY(p_temp);
+                        mopsiocode.setRawXY(rawPoints);
                     }
                 }
                 // After each copy the pen is raised and power mode is turned off. This runs even
