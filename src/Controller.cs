@@ -32,11 +32,11 @@ namespace WykresiarkaPC
         {
             // Turns off guiinfo while moving the head, and puts back the caller's value
             // afterwards.
-            bool save = mopsiocode.guiinfo;
+            bool savedGuiinfo = mopsiocode.guiinfo;
             mopsiocode.guiinfo = false;
             mopsiocode.returnXY();
             mopsiocode.setXY(1831, 1004);
-            mopsiocode.guiinfo = save;
+            mopsiocode.guiinfo = savedGuiinfo;
         }
         public static void update()
         {

@@ -78,14 +78,14 @@ namespace WykresiarkaPC
         private void buttonNewCurve_Click(object sender, EventArgs e)
         {
             // Keeps the selection so it can be restored if a new curve is cancelled.
-            int temp = UserData.ActiveCurveIndex;
+            int previousCurveIndex = UserData.ActiveCurveIndex;
 
             string textCurve = "";
             // The same handler serves both buttons; only the edit button prefills the text with
             // the current points and skips adding an empty curve.
-            bool check = ((Button)sender).Name == "buttonEditCurve";
+            bool editing = ((Button)sender).Name == "buttonEditCurve";
 
-            if (check)
+            if (editing)
             {
                 foreach (Point p in Controller.ActiveCurve)
                     textCurve += p.X + "\t" + p.Y + "\r\n";
@@ -163,10 +163,10 @@ namespace WykresiarkaPC
             // On cancel, and when the data gives no curve (no Y column, or a value that is no
             // number), the empty curve added for a new entry is removed and the previous
             // selection restored; editing an existing curve leaves it untouched.
-            if (n == 0 && !check)
+            if (n == 0 && !editing)
             {
                 Controller.ActivePlot.CurvesList.RemoveAt(UserData.ActiveCurveIndex);
-                UserData.ActiveCurveIndex = temp;
+                UserData.ActiveCurveIndex = previousCurveIndex;
             }
             Controller.refreshAll();
         }
@@ -350,13 +350,13 @@ namespace WykresiarkaPC
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     // IntInputBox is expected to give an integer text; Parse throws otherwise.
-                    int units = Int32.Parse(form.textBox.Text);
+                    int copies = Int32.Parse(form.textBox.Text);
                     Controller.printExecution = true;
                     Controller.printStop = false;
                     toolStripUpdate();
                     // Printing runs on this thread; the Stop button can only take effect if
                     // Controller.print lets events be processed and reads printStop.
-                    Controller.print(units);
+                    Controller.print(copies);
                     toolStripUpdate();
                     labelCommand.Text = "[Done!]";
                     // The port is closed and reopened after every print, using the current
