@@ -76,23 +76,23 @@ namespace WykresiarkaPC
             // parse exception leaves the project as it was.
             List<Plot> plots = new List<Plot>();
 
-            string[] parts1 = s.Split('f');
+            string[] sections = s.Split('f');
 
             //first is plots
-            string[] parts2 = parts1[0].Split('e');
+            string[] plotStrings = sections[0].Split('e');
 
-            foreach (string plotstr in parts2)
+            foreach (string plotstr in plotStrings)
             {
                 Plot plot = new Plot();
-                string[] parts3 = plotstr.Split('d');//first: curve points, rest: settings
+                string[] fields = plotstr.Split('d');//first: curve points, rest: settings
 
-                string[] cpart = parts3[0].Split(new char[] { 'c' }, StringSplitOptions.RemoveEmptyEntries);
-                foreach (string curvepointstr in cpart)
+                string[] curveStrings = fields[0].Split(new char[] { 'c' }, StringSplitOptions.RemoveEmptyEntries);
+                foreach (string curvepointstr in curveStrings)
                 {
                     PointList list = new PointList();
 
-                    string[] parts4 = curvepointstr.Split('b');
-                    foreach (string pointstr in parts4)
+                    string[] pointStrings = curvepointstr.Split('b');
+                    foreach (string pointstr in pointStrings)
                     {
                         string[] parts = pointstr.Split('a');
                         Point p = new Point(parts[0], parts[1]);
@@ -103,36 +103,36 @@ namespace WykresiarkaPC
                 }
 
                 Axis ax = new Axis(), ay = new Axis();
-                ax.DivMin = float.Parse(parts3[1]);
-                ax.DivMax = float.Parse(parts3[2]);
-                ax.DivValue = float.Parse(parts3[3]);
-                ax.Scale = float.Parse(parts3[4]);
-                ax.Type = (int)float.Parse(parts3[5]);
-                ax.Mod = (int)float.Parse(parts3[6]);
+                ax.DivMin = float.Parse(fields[1]);
+                ax.DivMax = float.Parse(fields[2]);
+                ax.DivValue = float.Parse(fields[3]);
+                ax.Scale = float.Parse(fields[4]);
+                ax.Type = (int)float.Parse(fields[5]);
+                ax.Mod = (int)float.Parse(fields[6]);
                 plot.AxisX = ax;
 
-                ay.DivMin = float.Parse(parts3[7]);
-                ay.DivMax = float.Parse(parts3[8]);
-                ay.DivValue = float.Parse(parts3[9]);
-                ay.Scale = float.Parse(parts3[10]);
-                ay.Type = (int)float.Parse(parts3[11]);
-                ay.Mod = (int)float.Parse(parts3[12]);
+                ay.DivMin = float.Parse(fields[7]);
+                ay.DivMax = float.Parse(fields[8]);
+                ay.DivValue = float.Parse(fields[9]);
+                ay.Scale = float.Parse(fields[10]);
+                ay.Type = (int)float.Parse(fields[11]);
+                ay.Mod = (int)float.Parse(fields[12]);
                 plot.AxisY = ay;
 
                 // Integer fields go through float.Parse and a cast, so a fractional value is
                 // truncated.
-                plot.Xstart = (int)float.Parse(parts3[13]);
-                plot.Ystart = (int)float.Parse(parts3[14]);
-                plot.XAxisDist = (int)float.Parse(parts3[15]);
-                plot.XDivDist = (int)float.Parse(parts3[16]);
-                plot.YAxisDist = (int)float.Parse(parts3[17]);
-                plot.YDivDist = (int)float.Parse(parts3[18]);
+                plot.Xstart = (int)float.Parse(fields[13]);
+                plot.Ystart = (int)float.Parse(fields[14]);
+                plot.XAxisDist = (int)float.Parse(fields[15]);
+                plot.XDivDist = (int)float.Parse(fields[16]);
+                plot.YAxisDist = (int)float.Parse(fields[17]);
+                plot.YDivDist = (int)float.Parse(fields[18]);
 
                 plots.Add(plot);
 
             }
-            int activeCurve = int.Parse(parts1[1]);
-            ActivePlotIndex = int.Parse(parts1[2]);
+            int activeCurve = int.Parse(sections[1]);
+            ActivePlotIndex = int.Parse(sections[2]);
             ActiveCurveIndex = activeCurve;
             Plots = plots;
         }
