@@ -124,8 +124,7 @@ namespace WykresiarkaPC {
     }
 
     private static string[] GetCommands(string text) { 
-      List<string> cmds = new List<string>(); 
-      cmds = text.Split(';').ToList<string>();
+      List<string> cmds = text.Split(';').ToList();
       // Drops the usual leading IN and SP header, because selectPen and returnXY are issued
       // explicitly instead.
       if (GetCmd(cmds[0]) == "IN" && GetCmd(cmds[1]) == "SP") { 

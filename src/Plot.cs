@@ -32,9 +32,9 @@ namespace WykresiarkaPC
             get
             {
                 if (this.Type == 0)
-                    return (int)Math.Ceiling(((this.DivMax - this.DivMin) / this.DivValue)) + 1;
+                    return (int)Math.Ceiling((this.DivMax - this.DivMin) / this.DivValue) + 1;
                 else
-                    return (int)Math.Ceiling(Math.Log10((this.DivMax) / (this.DivMin))) + 1; ;
+                    return (int)Math.Ceiling(Math.Log10(this.DivMax / this.DivMin)) + 1;
                 
             }
             
